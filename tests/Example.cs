@@ -1,4 +1,6 @@
 using System;
+using System.Drawing;
+using System.IO;
 using System.Drawing.Printing;
 using System.Linq;
 using System.Reflection;
@@ -69,9 +71,35 @@ namespace Pub.WinForm.Tests
             ((Button)fileDialog.AcceptButton).PerformClick();
         }
 
+        /// <summary>Picks the colour in a colour dialog and presses OK or Cancel.</summary>
+        public static void Pick(Form colorDialog, Color color, string button)
+        {
+            Find<Panel>(colorDialog, p => p.GetType() == typeof(Panel)).BackColor = color;
+            Press(colorDialog, button);
+        }
+
         public static PrintDocument PrintDocument(RichTextBoxExToolBox bar)
         {
             return (PrintDocument)typeof(RichTextBoxExToolBox).GetField("printDocument", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(bar);
+        }
+    }
+
+    /// <summary>
+    /// The example's toolbar and editor, and one folder for the files a test makes. The folder
+    /// stays: Mono's file dialog opens in the last folder used and fails when it is gone.
+    /// </summary>
+    public abstract class ExampleTests : IDisposable
+    {
+        protected RichTextBoxExToolBox bar;
+        protected RichTextBoxEx box;
+        protected readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "Pub.WinForm.Tests")).FullName;
+
+        public void Dispose()
+        {
+            foreach (string file in Directory.GetFiles(folder))
+            {
+                File.Delete(file);
+            }
         }
     }
 }

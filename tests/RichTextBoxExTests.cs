@@ -7,21 +7,8 @@ using Xunit;
 
 namespace Pub.WinForm.Tests
 {
-    public class RichTextBoxExTests : IDisposable
+    public class RichTextBoxExTests : ExampleTests
     {
-        RichTextBoxExToolBox bar;
-        RichTextBoxEx box;
-        // The folder stays: Mono's file dialog opens in the last folder used and fails when it is gone.
-        readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "Pub.WinForm.Tests")).FullName;
-
-        public void Dispose()
-        {
-            foreach (string file in Directory.GetFiles(folder))
-            {
-                File.Delete(file);
-            }
-        }
-
         [Fact]
         public void InsertsTodaysDateAtTheCaret()
         {

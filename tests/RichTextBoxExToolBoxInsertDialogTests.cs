@@ -4,13 +4,11 @@ using Xunit;
 
 namespace Pub.WinForm.Tests
 {
-    public class RichTextBoxExToolBoxInsertDialogTests
+    public class RichTextBoxExToolBoxInsertDialogTests : ExampleTests
     {
         [Fact]
         public void InsertsATableOfTheChosenRowsAndCancelAddsNothing()
         {
-            RichTextBoxExToolBox bar;
-            RichTextBoxEx box;
             using (Example.Open(out bar, out box))
             {
                 box.Text = "text";

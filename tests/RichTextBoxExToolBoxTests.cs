@@ -1,4 +1,3 @@
-using System;
 using System.Drawing;
 using System.IO;
 using System.Windows.Forms;
@@ -6,21 +5,8 @@ using Xunit;
 
 namespace Pub.WinForm.Tests
 {
-    public class RichTextBoxExToolBoxTests : IDisposable
+    public class RichTextBoxExToolBoxTests : ExampleTests
     {
-        RichTextBoxExToolBox bar;
-        RichTextBoxEx box;
-        // The folder stays: Mono's file dialog opens in the last folder used and fails when it is gone.
-        readonly string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), "Pub.WinForm.Tests")).FullName;
-
-        public void Dispose()
-        {
-            foreach (string file in Directory.GetFiles(folder))
-            {
-                File.Delete(file);
-            }
-        }
-
         [Fact]
         public void ShowsTheSelectionStateAsTheCaretMoves()
         {
@@ -163,19 +149,11 @@ namespace Pub.WinForm.Tests
             {
                 box.Text = "text";
                 box.SelectAll();
-                Example.Answer(d =>
-                {
-                    Example.Find<Panel>(d, p => p.GetType() == typeof(Panel)).BackColor = Color.Blue;
-                    Example.Press(d, "OK");
-                });
+                Example.Answer(d => Example.Pick(d, Color.Blue, "OK"));
                 bar.btn前景色.PerformClick();
                 Assert.Equal(Color.Blue.ToArgb(), box.SelectionColor.ToArgb());
 
-                Example.Answer(d =>
-                {
-                    Example.Find<Panel>(d, p => p.GetType() == typeof(Panel)).BackColor = Color.Green;
-                    Example.Press(d, "Cancel");
-                });
+                Example.Answer(d => Example.Pick(d, Color.Green, "Cancel"));
                 bar.btn前景色.PerformClick();
                 Assert.Equal(Color.Blue.ToArgb(), box.SelectionColor.ToArgb());
             }
@@ -188,11 +166,7 @@ namespace Pub.WinForm.Tests
             {
                 box.Text = "text";
                 box.SelectAll();
-                Example.Answer(d =>
-                {
-                    Example.Find<Panel>(d, p => p.GetType() == typeof(Panel)).BackColor = Color.Yellow;
-                    Example.Press(d, "OK");
-                });
+                Example.Answer(d => Example.Pick(d, Color.Yellow, "OK"));
                 bar.btn背景色.PerformClick();
                 Assert.Equal(Color.Yellow.ToArgb(), box.SelectionBackColor.ToArgb());
             }
