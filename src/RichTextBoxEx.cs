@@ -128,11 +128,13 @@ namespace Pub.WinForm
         public int Print(int charFrom, int charTo, PrintPageEventArgs e)
         {
             string text = this.Text.Substring(charFrom, charTo - charFrom);
-            StringFormat format = new StringFormat(StringFormatFlags.LineLimit);
-            int chars, lines;
-            e.Graphics.MeasureString(text, this.Font, e.MarginBounds.Size, format, out chars, out lines);
-            e.Graphics.DrawString(text.Substring(0, chars), this.Font, Brushes.Black, e.MarginBounds, format);
-            return charFrom + chars;
+            using (StringFormat format = new StringFormat(StringFormatFlags.LineLimit))
+            {
+                int chars, lines;
+                e.Graphics.MeasureString(text, this.Font, e.MarginBounds.Size, format, out chars, out lines);
+                e.Graphics.DrawString(text.Substring(0, chars), this.Font, Brushes.Black, e.MarginBounds, format);
+                return charFrom + chars;
+            }
         }
     }
 }

@@ -50,7 +50,11 @@ namespace Pub.WinForm.Tests
         {
             foreach (Control child in parent.Controls)
             {
-                T found = child as T != null && match((T)child) ? (T)child : Find(child, match);
+                T found = child as T;
+                if (found == null || !match(found))
+                {
+                    found = Find(child, match);
+                }
                 if (found != null)
                 {
                     return found;
