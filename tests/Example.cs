@@ -1,7 +1,7 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Drawing.Printing;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
