@@ -91,12 +91,15 @@ namespace Pub.WinForm
             get { return _RichTextBox; }
             set
             {
+                // The handler on an earlier editor, or on the same one, is removed first, so each
+                // selection change runs UpdateStat once and only for the bound editor.
+                if (this._RichTextBox != null)
+                {
+                    this._RichTextBox.SelectionChanged -= new EventHandler(_RichTextBox_SelectionChanged);
+                }
                 this._RichTextBox = value;
                 if (this._RichTextBox != null)
                 {
-                    // Each assignment adds one more handler and never removes the handler from an
-                    // earlier editor, so setting the property again makes UpdateStat run more than
-                    // once per selection change.
                     this._RichTextBox.SelectionChanged += new EventHandler(_RichTextBox_SelectionChanged);
                 }
 
