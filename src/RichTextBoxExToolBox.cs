@@ -104,11 +104,13 @@ namespace Pub.WinForm
                 }
 
                 //设置显示实际字体大小
-                if (this._RichTextBox != null)
+                if (this._RichTextBox != null && (int)this._RichTextBox.Font.Size <= this.txt字体大小.Items.Count)
                 {
-                    // Sets the index before _InitFlag is raised, so the size handler runs and
-                    // applies the editor's own size to the current selection.
+                    // _InitFlag is raised so the size handler does not apply the editor's own size
+                    // to the current selection; a size of 100 or more has no item and keeps the list.
+                    this._InitFlag = true;
                     this.txt字体大小.SelectedIndex = (int)this._RichTextBox.Font.Size - 1;
+                    this._InitFlag = false;
                 }
 
                 this.UpdateStat();
