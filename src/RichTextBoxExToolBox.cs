@@ -221,10 +221,12 @@ namespace Pub.WinForm
                 return;
             }
             // The row and column values are read only when the dialog returns OK.
-            RichTextBoxExWrapper.RichTextBoxExToolBoxInsertDialog form表格规划 = new RichTextBoxExWrapper.RichTextBoxExToolBoxInsertDialog();
-            if (form表格规划.ShowDialog() == DialogResult.OK)
+            using (RichTextBoxExWrapper.RichTextBoxExToolBoxInsertDialog form表格规划 = new RichTextBoxExWrapper.RichTextBoxExToolBoxInsertDialog())
             {
-                this.RichTextBox.InsertTable((int)form表格规划.txt行.Value, (int)form表格规划.txt列.Value);
+                if (form表格规划.ShowDialog() == DialogResult.OK)
+                {
+                    this.RichTextBox.InsertTable((int)form表格规划.txt行.Value, (int)form表格规划.txt列.Value);
+                }
             }
         }
 
