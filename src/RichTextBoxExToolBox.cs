@@ -299,7 +299,7 @@ namespace Pub.WinForm
             {
                 return;
             }
-            if ((this.RichTextBox == null) || (this._InitFlag == true) || (this.txt字体大小.SelectedIndex == -1))
+            if ((this._InitFlag == true) || (this.txt字体大小.SelectedIndex == -1))
             {
                 return;
             }
@@ -323,7 +323,7 @@ namespace Pub.WinForm
             {
                 return;
             }
-            if ((this.RichTextBox == null) || (this._InitFlag == true))
+            if (this._InitFlag == true)
             {
                 return;
             }
@@ -347,7 +347,7 @@ namespace Pub.WinForm
             {
                 return;
             }
-            if ((this.RichTextBox == null) || (this._InitFlag == true))
+            if (this._InitFlag == true)
             {
                 return;
             }
@@ -369,7 +369,7 @@ namespace Pub.WinForm
             {
                 return;
             }
-            if ((this.RichTextBox == null) || (this._InitFlag == true))
+            if (this._InitFlag == true)
             {
                 return;
             }
@@ -391,7 +391,7 @@ namespace Pub.WinForm
             {
                 return;
             }
-            if ((this.RichTextBox == null) || (this._InitFlag == true))
+            if (this._InitFlag == true)
             {
                 return;
             }
@@ -418,7 +418,7 @@ namespace Pub.WinForm
             {
                 return;
             }
-            if ((this.RichTextBox == null) || (this._InitFlag == true))
+            if (this._InitFlag == true)
             {
                 return;
             }
@@ -447,7 +447,7 @@ namespace Pub.WinForm
             {
                 return;
             }
-            if ((this.RichTextBox == null) || (this._InitFlag == true))
+            if (this._InitFlag == true)
             {
                 return;
             }
@@ -474,7 +474,7 @@ namespace Pub.WinForm
             {
                 return;
             }
-            if ((this.RichTextBox == null) || (this._InitFlag == true))
+            if (this._InitFlag == true)
             {
                 return;
             }
@@ -499,7 +499,7 @@ namespace Pub.WinForm
             {
                 return;
             }
-            if ((this.RichTextBox == null) || (this._InitFlag == true))
+            if (this._InitFlag == true)
             {
                 return;
             }
